@@ -20,8 +20,8 @@ namespace SilverlightApplication5.Web
         public IQueryable<Album> GetAlbumsByFirstLetter(string firstLetter)
         {
             return this.ObjectContext.Album
-                .Where(albm => albm.Title.StartsWith(firstLetter))
-                .OrderBy(albm => albm.Title);
+                .Where(album => album.Title.StartsWith(firstLetter))
+                .OrderBy(album => album.Title);
         }
 
         /// <summary>
